@@ -1,0 +1,29 @@
+namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
+    public interface IDataService
+    {
+        // Static and dynamic
+        MeasurementSiteTablePublication GetMeasurementSiteTablePublication();
+        ParkingTablePublication GetParkingPubblication();
+        PredefinedLocationsPublication GetPredefinedLocationsPublication();
+        PredefinedLocationsPublication PredefinedLocationDataPublication();
+        VmsTablePublication GetVmsTablePublication();
+
+
+        // Dynamic content
+        ParkingStatusPublication ParkingStatusPublication();
+
+        SituationPublication SituationPublication(bool archived = false);
+
+        VmsPublication VmsPublication();
+
+        MeasuredDataPublication MeasuredDataPublication();
+
+        MeasurementSiteTablePublication BTMeasurementSiteTablePublication();
+
+        MeasurementSiteTablePublication TrafficMeasurementSiteTablePublication();
+
+        MeasurementSiteTablePublication EnvironmentMeasurementSiteTablePublication();
+
+        SituationPublication HistoricalSituationPublication();
+    }
+}
