@@ -235,7 +235,7 @@ namespace Datex2Interface.Contract.Generated {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://datex2.eu/schema/3/locationReferencing")]
-    public abstract partial class Itinerary : LocationReference {
+    public abstract partial class Itinerary : _datex2_Interface.LocationReference {
         
         private Destination[] routeDestinationField;
         

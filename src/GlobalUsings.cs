@@ -1,0 +1,15 @@
+global using BRARORO.Datex3.Schema1_0.Common;
+global using BRARORO.Datex3.Schema1_0.Facilities;
+global using Braroro.Datex2;
+global using Braroro.Elvovia.Datex2Interface.Datex2_2_3_1;
+global using Braroro.Elvovia.DatexG2.Datex2.Model;
+global using Datex2;
+global using Datex2Interface;
+global using Datex2Interface.Contract.Generated;
+global using Datex2Interface.DataTypes.Elvovia;
+global using Datex2Interface.LocationReference;
+global using Datex2Interface.Models;
+global using Datex2Interface.Package;
+global using Datex2Interface.Type;
+global using Elvovia.MobilityData.Traffic.Abstractions.Datex2.Model;
+global using _datex2_Interface;
