@@ -632,6 +632,8 @@ public class ParkingTable
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://datex2.eu/schema/3/parking")]
 public class _ParkingTableVersionedReference : VersionedReference
 {
+    [System.Xml.Serialization.XmlAttributeAttribute()]
+    public string targetClass { get; set; }
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]

@@ -133,7 +133,8 @@ public class MeasurementSpecificCharacteristics
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://datex2.eu/schema/3/roadTrafficData")]
-public class PhysicalQuantity
+[System.Xml.Serialization.XmlIncludeAttribute(typeof(SinglePhysicalQuantity))]
+public abstract class PhysicalQuantity
 {
 }
 
@@ -151,7 +152,7 @@ public class ReferenceSettings
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://datex2.eu/schema/3/roadTrafficData")]
-public class SinglePhysicalQuantity
+public class SinglePhysicalQuantity : PhysicalQuantity
 {
     public BasicData basicData { get; set; }
 }

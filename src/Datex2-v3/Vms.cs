@@ -402,6 +402,8 @@ public class VmsControllerTable
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://datex2.eu/schema/3/vms")]
 public class _VmsControllerTableVersionedReference : VersionedReference
 {
+    [System.Xml.Serialization.XmlAttributeAttribute()]
+    public string targetClass { get; set; }
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
@@ -420,6 +422,8 @@ public class _VmsControllerVersionedReference : VersionedReference
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://datex2.eu/schema/3/vms")]
 public class _VmsControllerVersionedReference1 : VersionedReference
 {
+    [System.Xml.Serialization.XmlAttributeAttribute()]
+    public string targetClass { get; set; }
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]

@@ -1,5 +1,6 @@
 // Stand-in for Braroro.Elvovia.Libs.MicroserviceBase (the maker's service framework): runs the ASP.NET Core host
 // with the factory's registrations, its controllers and the XML serializer formatters.
+using System;
 using System.Threading.Tasks;
 using Braroro.Elvovia.Libs.DependencyInjection;
 using Braroro.Elvovia.Libs.Serialization;
@@ -15,7 +16,7 @@ namespace Braroro.Elvovia.Libs.MicroserviceBase
         public static async Task Main(DependencyFactoryBase factory)
         {
             factory.Initialize();
-            WebApplicationBuilder builder = WebApplication.CreateBuilder();
+            WebApplicationBuilder builder = WebApplication.CreateBuilder(new WebApplicationOptions { ContentRootPath = AppContext.BaseDirectory });
             builder.Services.AddSingleton<IXmlSerializer, XmlSerializer>();
             foreach (var registration in factory.Registrations)
             {

@@ -6,12 +6,10 @@ using Braroro.Elvovia.Libs.Serialization;
 using Braroro.Elvovia.TC.Omnia.Datex2Interface.Database;
 using Braroro.Elvovia.TC.Omnia.Datex2Interface.Models;
 using System.Linq;
-using Datex2Interface.Utility;
 using Braroro.Elvovia.TC.Omnia.Datex2Interface.Models.Mistic;
 using System.Xml;
 using System.Xml.Serialization;
 using Microsoft.Extensions.Hosting;
-using Braroro.Elvovia.TC.Omnia.Datex2Interface.Database.Mistic;
 using Braroro.Elvovia.TC.Omnia.Datex2Interface.Models.Omnia;
 using NetTopologySuite.IO.GML2;
 
@@ -471,7 +469,7 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 			List<Models.Mistic.S_VMS_STYLES> S_VMS_STYLESList = new List<Models.Mistic.S_VMS_STYLES>();
 			List<Models.VariableMessageSigns> VariableMessageSignsList = new List<Models.VariableMessageSigns>();
 			using (MISTICEntities context = new MISTICEntities(optionsBuilderMistic.Options, _serviceConfig)) {
-				S_VMS_PANELSList = context.S_VMS_PANELS.Where(vv => !vv.isDeleted && !vv.disabled).ToList();
+				S_VMS_PANELSList = context.S_VMS_PANELS.Where(vv => vv.isDeleted != true && vv.disabled != true).ToList();
 				S_VMS_STYLESList = context.S_VMS_STYLES.Where(ss => !ss.disabled).ToList();
 			}
 			using (OMNIAEntities context = new OMNIAEntities(optionsBuilderOmnia.Options)) {
@@ -547,7 +545,7 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 			List<Models.Mistic.S_VMS_STYLES> S_VMS_STYLESList = new List<Models.Mistic.S_VMS_STYLES>();
 			List<Models.VariableMessageSigns> VariableMessageSignsList = new List<Models.VariableMessageSigns>();
 			using (MISTICEntities context = new MISTICEntities(optionsBuilderMistic.Options, _serviceConfig)) {
-				S_VMS_PANELSList = context.S_VMS_PANELS.Where(vv => !vv.isDeleted && !vv.disabled).ToList();
+				S_VMS_PANELSList = context.S_VMS_PANELS.Where(vv => vv.isDeleted != true && vv.disabled != true).ToList();
 				S_VMS_STYLESList = context.S_VMS_STYLES.Where(ss => !ss.disabled).ToList();
 			}
 			using (OMNIAEntities context = new OMNIAEntities(optionsBuilderOmnia.Options)) {
