@@ -728,7 +728,9 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 					List<Period> periods = new List<Period>{
 						new Period {
 							startOfPeriod = e.EventInstanceDetails.validFrom.Value,
-							endOfPeriod = e.EventInstanceDetails.validTo.Value
+							endOfPeriod = e.EventInstanceDetails.validTo.Value,
+							startOfPeriodSpecified = true,
+							endOfPeriodSpecified = true
 						}
 					};
 
