@@ -73,8 +73,9 @@ CREATE TABLE "D_EVT_EVENTINSTANCE" (
     "plannedStopTime" TEXT NULL
 );
 
+-- One row per observation of a path: DataService takes the latest by date of each ID_PATH, so ID_PATH, the entity's key, repeats here.
 CREATE TABLE "D_OBS_PATH_5" (
-    "ID_PATH" INTEGER NOT NULL PRIMARY KEY,
+    "ID_PATH" INTEGER NOT NULL,
     "date" TEXT NULL,
     "STEP_CODE" INTEGER NOT NULL,
     "obs_t_time" REAL NULL,

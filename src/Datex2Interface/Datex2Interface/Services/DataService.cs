@@ -365,7 +365,7 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 				 .Where(pg => validIDPath.Contains(pg.ID_PATH))
 				 .ToList();
 
-				dObsPathList = context.D_OBS_PATH_5.Where(obs => validIDPath.Contains(obs.ID_PATH)).AsEnumerable().GroupBy(obs => obs.ID_PATH).Select(g => g.OrderByDescending(obs => obs.date).FirstOrDefault()).ToList();
+				dObsPathList = context.D_OBS_PATH_5.AsNoTracking().Where(obs => validIDPath.Contains(obs.ID_PATH)).AsEnumerable().GroupBy(obs => obs.ID_PATH).Select(g => g.OrderByDescending(obs => obs.date).FirstOrDefault()).ToList();
 			}
 
 			var predefinedLocations = new List<PredefinedLocationReference>();
