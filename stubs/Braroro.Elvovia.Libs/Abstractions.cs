@@ -55,7 +55,7 @@ namespace Braroro.Elvovia.Libs.Serialization
     {
     }
 
-    internal sealed class XmlSerializer : IXmlSerializer
+    internal sealed class DefaultXmlSerializer : IXmlSerializer
     {
     }
 }

@@ -17,7 +17,7 @@ namespace Braroro.Elvovia.Libs.MicroserviceBase
         {
             factory.Initialize();
             WebApplicationBuilder builder = WebApplication.CreateBuilder(new WebApplicationOptions { ContentRootPath = AppContext.BaseDirectory });
-            builder.Services.AddSingleton<IXmlSerializer, XmlSerializer>();
+            builder.Services.AddSingleton<IXmlSerializer, DefaultXmlSerializer>();
             foreach (var registration in factory.Registrations)
             {
                 registration(builder.Services, builder.Configuration);
