@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Datex2Interface.Tests
 {
-    public sealed class MeasurementService : IDisposable
+    public sealed class MeasurementService : ServiceProcess
     {
         // Stations: 10 with two measures, 11 without measures, 12 deleted.
         // Detection units: 300 Bluetooth with coordinates, 301 Bluetooth without, 302 deleted, 303 of another type.
@@ -25,16 +25,16 @@ INSERT INTO DetectionUnits (DetectionUnitID,Description,DetectionUnitTypeID,GUID
  (303,'Camera',5,'DDDDDDDD-0000-0000-0000-000000000303','CAM303',1,0,'2024-01-01 00:00:00',1);
 INSERT INTO UI_DetectionUnits (DetectionUnitID,WGS84Latitude,WGS84Longitude,MapLabelVisibility) VALUES (300,34.5,32.75,0);";
 
-        public ServiceProcess Service { get; } = new ServiceProcess(omniaRows: Rows);
-
-        public void Dispose() => this.Service.Dispose();
+        public MeasurementService() : base(omniaRows: Rows)
+        {
+        }
     }
 
     public class MeasurementTests : IClassFixture<MeasurementService>
     {
         private readonly ServiceProcess service;
 
-        public MeasurementTests(MeasurementService fixture) => this.service = fixture.Service;
+        public MeasurementTests(MeasurementService service) => this.service = service;
 
         private static XElement Site(XElement payload, string id) =>
             payload.All("measurementSite").SingleOrDefault(e => e.Attribute("id").Value == id);

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Datex2Interface.Tests
 {
-    public sealed class ParkingService : IDisposable
+    public sealed class ParkingService : ServiceProcess
     {
         // PH1 with its two entrance counts, PH2 deleted, PH3 without measurements.
         private const string Rows = @"
@@ -16,16 +16,16 @@ INSERT INTO ParkingHouses VALUES (3,1,'Harbour','PH3',1,60,15,45,1,1,0,'2024-01-
 INSERT INTO TM_ParkingHouseMeasurements VALUES (1,1,'2024-01-01 10:00:00',7);
 INSERT INTO TM_ParkingHouseMeasurements VALUES (2,1,'2024-01-01 10:00:00',5);";
 
-        public ServiceProcess Service { get; } = new ServiceProcess(omniaRows: Rows);
-
-        public void Dispose() => this.Service.Dispose();
+        public ParkingService() : base(omniaRows: Rows)
+        {
+        }
     }
 
     public class ParkingTests : IClassFixture<ParkingService>
     {
         private readonly ServiceProcess service;
 
-        public ParkingTests(ParkingService fixture) => this.service = fixture.Service;
+        public ParkingTests(ParkingService service) => this.service = service;
 
         private static XElement Status(XElement payload, string reference) =>
             payload.All("parkingStatusInformation").Single(e => e.All("reference").Single().Attribute("id").Value == reference);

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Datex2Interface.Tests
 {
-    public sealed class PredefinedLocationService : IDisposable
+    public sealed class PredefinedLocationService : ServiceProcess
     {
         public const string Path5 = "010200000002000000000000000080404000000000008041400000000000C040400000000000A04140";
         private const string Path6 = "0102000000020000000000000000004040000000000000414000000000004040400000000000404140";
@@ -26,16 +26,16 @@ INSERT INTO D_PATH_GEOM (ID_PATH,name,GUID,the_geom_native) VALUES (5,'Path five
 INSERT INTO D_OBS_PATH_5 (ID_PATH,date,STEP_CODE,obs_t_time,obs_speed) VALUES (5,'2024-01-01 09:00:00',1,100,40),
  (5,'2024-01-01 10:00:00',1,120.5,45.5), (8,'2024-01-01 09:00:00',1,90,30), (8,'2024-01-01 10:00:00',1,95,NULL);";
 
-        public ServiceProcess Service { get; } = new ServiceProcess(misticRows: Rows);
-
-        public void Dispose() => this.Service.Dispose();
+        public PredefinedLocationService() : base(misticRows: Rows)
+        {
+        }
     }
 
     public class PredefinedLocationTests : IClassFixture<PredefinedLocationService>
     {
         private readonly ServiceProcess service;
 
-        public PredefinedLocationTests(PredefinedLocationService fixture) => this.service = fixture.Service;
+        public PredefinedLocationTests(PredefinedLocationService service) => this.service = service;
 
         private static XElement Location(XElement payload, string id) =>
             payload.All("predefinedLocationReference").Single(e => e.Attribute("id").Value == id);

@@ -16,7 +16,7 @@ namespace Datex2Interface.Tests
     /// The service started as the README starts it, as a child process on 127.0.0.1, over two SQLite databases made
     /// from the shipped schema (or left empty) and filled with the given rows.
     /// </summary>
-    public sealed class ServiceProcess : IDisposable
+    public class ServiceProcess : IDisposable
     {
         public static readonly XNamespace Xsi = "http://www.w3.org/2001/XMLSchema-instance";
 

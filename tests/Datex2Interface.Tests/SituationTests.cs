@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Datex2Interface.Tests
 {
-    public sealed class SituationService : IDisposable
+    public sealed class SituationService : ServiceProcess
     {
         // EV1 active (its instance 12, beside an older instance 11), EV2 of another status, EV3 archived,
         // EV4 active without validTo, title or impact.
@@ -22,16 +22,16 @@ INSERT INTO D_EVT_EVENTINSTANCE (eventInstanceId,eventCode,status,archived,valid
  (31,'EV3','C',1,1,NULL,NULL,'2024-01-01 10:00:00',NULL,1,0,0,1,4,'archive',1,1,1,32.5,34.75,1,'Past',0,NULL),
  (41,'EV4','A',0,1,'2024-01-01 08:00:00',NULL,'2024-01-01 10:00:00',NULL,1,0,0,1,0,'patrol',1,1,1,1,1,1,NULL,0,NULL);";
 
-        public ServiceProcess Service { get; } = new ServiceProcess(misticRows: Rows);
-
-        public void Dispose() => this.Service.Dispose();
+        public SituationService() : base(misticRows: Rows)
+        {
+        }
     }
 
     public class SituationTests : IClassFixture<SituationService>
     {
         private readonly ServiceProcess service;
 
-        public SituationTests(SituationService fixture) => this.service = fixture.Service;
+        public SituationTests(SituationService service) => this.service = service;
 
         private static XElement Record(XElement payload, string id) =>
             payload.All("situationRecord").Single(e => e.Attribute("id").Value == id);

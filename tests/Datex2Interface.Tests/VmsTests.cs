@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Datex2Interface.Tests
 {
-    public sealed class VmsService : IDisposable
+    public sealed class VmsService : ServiceProcess
     {
         // Panels: 7 working with a two-page message, 8 without a sign of its GUID, 9 disabled, 10 deleted,
         // 11 without a diagnostic, 12 with diagnostic 20, 13 with diagnostic 5.
@@ -37,16 +37,16 @@ INSERT INTO D_VMS_STATUS_DETAILS (detailId,statusId,panelId,moduleId,fontSize,ef
  (1,1,7,1,1,1,1,1,'[g#WARN#,1][tr1,1]SLOW[tr2,1]DOWN[np][g#STOP#][tr1,1]PAGE[tr2,1]TWO'),
  (2,3,11,1,1,1,1,1,'[tr1,1]HIDDEN'), (3,5,13,1,1,1,1,1,'[tr1,1]HIDDEN');";
 
-        public ServiceProcess Service { get; } = new ServiceProcess(Omnia, Mistic);
-
-        public void Dispose() => this.Service.Dispose();
+        public VmsService() : base(Omnia, Mistic)
+        {
+        }
     }
 
     public class VmsTests : IClassFixture<VmsService>
     {
         private readonly ServiceProcess service;
 
-        public VmsTests(VmsService fixture) => this.service = fixture.Service;
+        public VmsTests(VmsService service) => this.service = service;
 
         private static XElement ControllerStatus(XElement payload, string panelId) =>
             payload.All("vmsControllerStatus").Single(e => e.All("vmsControllerReference").Single().Attribute("id").Value == panelId);
