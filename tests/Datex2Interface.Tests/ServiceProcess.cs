@@ -49,8 +49,6 @@ namespace Datex2Interface.Tests
             start.Environment["ServiceConfig__ConnectionStringOmnia"] = "Data Source=" + omnia;
             start.Environment["ServiceConfig__ConnectionStringMistic"] = "Data Source=" + mistic;
             this.process = Process.Start(start);
-            this.process.OutputDataReceived += (sender, e) => { };
-            this.process.ErrorDataReceived += (sender, e) => { };
             this.process.BeginOutputReadLine();
             this.process.BeginErrorReadLine();
 
