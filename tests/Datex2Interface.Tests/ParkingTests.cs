@@ -7,13 +7,16 @@ namespace Datex2Interface.Tests
 {
     public sealed class ParkingService : ServiceProcess
     {
-        // PH1 with its two entrance counts, PH2 deleted, PH3 without measurements.
+        // PH1 and PH4 with their own two entrance counts, PH2 deleted, PH3 without measurements.
         private const string Rows = @"
 INSERT INTO ParkingHouses VALUES (1,1,'Central','PH1',1,100,20,80,1,1,0,'2024-01-01 00:00:00','AAAAAAAA-0000-0000-0000-000000000001',1,'EXT-PH1',NULL,NULL);
 INSERT INTO ParkingHouses VALUES (2,1,'Old','PH2',1,50,10,40,1,1,1,'2024-01-01 00:00:00','AAAAAAAA-0000-0000-0000-000000000002',1,'EXT-PH2',NULL,NULL);
 INSERT INTO ParkingHouses VALUES (3,1,'Harbour','PH3',1,60,15,45,1,1,0,'2024-01-01 00:00:00','AAAAAAAA-0000-0000-0000-000000000003',1,'EXT-PH3',NULL,NULL);
 INSERT INTO TM_ParkingHouseMeasurements VALUES (1,1,'2024-01-01 10:00:00',7);
-INSERT INTO TM_ParkingHouseMeasurements VALUES (2,1,'2024-01-01 10:00:00',5);";
+INSERT INTO ParkingHouses VALUES (4,1,'Station','PH4',1,60,15,45,1,1,0,'2024-01-01 00:00:00','AAAAAAAA-0000-0000-0000-000000000004',1,'EXT-PH4',NULL,NULL);
+INSERT INTO TM_ParkingHouseMeasurements VALUES (2,1,'2024-01-01 10:00:00',5);
+INSERT INTO TM_ParkingHouseMeasurements VALUES (1,4,'2024-01-01 10:00:00',4);
+INSERT INTO TM_ParkingHouseMeasurements VALUES (2,4,'2024-01-01 10:00:00',3);";
 
         public ParkingService() : base(omniaRows: Rows)
         {
@@ -53,6 +56,9 @@ INSERT INTO TM_ParkingHouseMeasurements VALUES (2,1,'2024-01-01 10:00:00',5);";
             Assert.Equal("12", status.Value("numberOfOccupiedSpaces"));
             Assert.Equal("88", status.Value("numberOfVacantSpaces"));
             Assert.Equal("100", status.Value("quantity"));
+            XElement further = Status(payload, "EXT-PH4");
+            Assert.Equal("7", further.Value("numberOfOccupiedSpaces"));
+            Assert.Equal("53", further.Value("numberOfVacantSpaces"));
         }
 
         [Fact]
@@ -61,8 +67,8 @@ INSERT INTO TM_ParkingHouseMeasurements VALUES (2,1,'2024-01-01 10:00:00',5);";
             XElement table = await this.service.GetAsync("ParkingTablePublication");
             XElement status = await this.service.GetAsync("ParkingStatusPublication");
 
-            Assert.Equal(new[] { "EXT-PH1", "EXT-PH3" }, table.All("parkingTable").Select(e => e.Attribute("id").Value).OrderBy(id => id));
-            Assert.Equal(new[] { "EXT-PH1", "EXT-PH3" }, status.All("reference").Select(e => e.Attribute("id").Value).OrderBy(id => id));
+            Assert.Equal(new[] { "EXT-PH1", "EXT-PH3", "EXT-PH4" }, table.All("parkingTable").Select(e => e.Attribute("id").Value).OrderBy(id => id));
+            Assert.Equal(new[] { "EXT-PH1", "EXT-PH3", "EXT-PH4" }, status.All("reference").Select(e => e.Attribute("id").Value).OrderBy(id => id));
         }
 
         [Fact]

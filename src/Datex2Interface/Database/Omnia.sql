@@ -92,8 +92,9 @@ CREATE TABLE "ParkingHouses" (
     "DisabledDiagnosticStatusValidation" INTEGER NULL
 );
 
+-- One row of each kind of count per house: DataService reads ParkingHouseMeasurementID (1 in, 2 out) per ParkingHouseID, so that key repeats here.
 CREATE TABLE "TM_ParkingHouseMeasurements" (
-    "ParkingHouseMeasurementID" INTEGER NOT NULL PRIMARY KEY,
+    "ParkingHouseMeasurementID" INTEGER NOT NULL,
     "ParkingHouseID" INTEGER NOT NULL,
     "MeasureTime" TEXT NOT NULL,
     "Measure" REAL NULL
