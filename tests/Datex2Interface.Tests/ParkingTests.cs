@@ -7,12 +7,14 @@ namespace Datex2Interface.Tests
 {
     public sealed class ParkingService : ServiceProcess
     {
-        // PH1 and PH4 with their own two entrance counts, PH2 deleted, PH3 without measurements.
+        // PH1 (its latest counts beside older ones) and PH4 with their own two entrance counts, PH2 deleted, PH3 without measurements.
         private const string Rows = @"
 INSERT INTO ParkingHouses VALUES (1,1,'Central','PH1',1,100,20,80,1,1,0,'2024-01-01 00:00:00','AAAAAAAA-0000-0000-0000-000000000001',1,'EXT-PH1',NULL,NULL);
 INSERT INTO ParkingHouses VALUES (2,1,'Old','PH2',1,50,10,40,1,1,1,'2024-01-01 00:00:00','AAAAAAAA-0000-0000-0000-000000000002',1,'EXT-PH2',NULL,NULL);
 INSERT INTO ParkingHouses VALUES (3,1,'Harbour','PH3',1,60,15,45,1,1,0,'2024-01-01 00:00:00','AAAAAAAA-0000-0000-0000-000000000003',1,'EXT-PH3',NULL,NULL);
 INSERT INTO ParkingHouses VALUES (4,1,'Station','PH4',1,60,15,45,1,1,0,'2024-01-01 00:00:00','AAAAAAAA-0000-0000-0000-000000000004',1,'EXT-PH4',NULL,NULL);
+INSERT INTO TM_ParkingHouseMeasurements VALUES (1,1,'2024-01-01 09:00:00',2);
+INSERT INTO TM_ParkingHouseMeasurements VALUES (2,1,'2024-01-01 09:00:00',1);
 INSERT INTO TM_ParkingHouseMeasurements VALUES (1,1,'2024-01-01 10:00:00',7);
 INSERT INTO TM_ParkingHouseMeasurements VALUES (2,1,'2024-01-01 10:00:00',5);
 INSERT INTO TM_ParkingHouseMeasurements VALUES (1,4,'2024-01-01 10:00:00',4);
@@ -47,7 +49,7 @@ INSERT INTO TM_ParkingHouseMeasurements VALUES (2,4,'2024-01-01 10:00:00',3);";
         }
 
         [Fact]
-        public async Task ParkingStatusPublicationSumsTheEntranceCounts()
+        public async Task ParkingStatusPublicationSumsTheLatestEntranceCounts()
         {
             XElement payload = await this.service.GetAsync("ParkingStatusPublication");
 

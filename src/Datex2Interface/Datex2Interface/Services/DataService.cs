@@ -799,14 +799,14 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 					parkingStatusInformation.reference = reference;
 
 					var parkingEntranceIn = context.TM_ParkingHouseMeasurements.AsNoTracking().Where(mm => mm.ParkingHouseID == parkingHouse.ParkingHouseID && mm.ParkingHouseMeasurementID == 1)
-							.OrderBy(oo => oo.MeasureTime).FirstOrDefault();
+							.OrderByDescending(oo => oo.MeasureTime).FirstOrDefault();
 					int countIn = 0;
 					if (parkingEntranceIn != null) {
 						countIn = (int)parkingEntranceIn.Measure.Value;
 					}
 
 					var parkingEntranceOut = context.TM_ParkingHouseMeasurements.AsNoTracking().Where(mm => mm.ParkingHouseID == parkingHouse.ParkingHouseID && mm.ParkingHouseMeasurementID == 2)
-						.OrderBy(oo => oo.MeasureTime).FirstOrDefault();
+						.OrderByDescending(oo => oo.MeasureTime).FirstOrDefault();
 					int countOut = 0;
 					if (parkingEntranceOut != null) {
 						countOut = (int)parkingEntranceOut.Measure.Value;
