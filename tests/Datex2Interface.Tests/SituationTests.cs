@@ -16,7 +16,7 @@ INSERT INTO D_EVT_EVENT VALUES ('EV3',31,NULL,'2024-01-01 00:00:00',0,1,0,NULL,3
 INSERT INTO D_EVT_EVENT VALUES ('EV4',41,NULL,'2024-01-01 00:00:00',0,0,0,NULL,4);
 INSERT INTO D_EVT_EVENTINSTANCE (eventInstanceId,eventCode,status,archived,valid,validFrom,validTo,updateTime,startTime,visible,simulated,predicted,priority,severity,source,eventTypeId,eventSubtypeId,locationType,x,y,published,eventTitle,eventThirdPartyAgencyId,impact) VALUES
  (11,'EV1','A',0,1,NULL,NULL,'2024-01-01 09:00:00',NULL,1,0,0,1,1,'old',1,1,1,1,1,1,'Old title',0,NULL),
- (12,'EV1','A',0,1,'2024-01-01 08:00:00','2024-01-02 08:00:00','2024-01-01 10:00:00','2024-01-01 07:30:00',1,0,0,1,2,'operator',1,1,1,33.25,35.5,1,'Accident on A1',0,1),
+ (12,'EV1','A',0,1,'2024-01-01 08:00:00','2024-01-02 08:00:00','2024-01-01 10:00:00','2024-01-01 07:30:00',1,0,0,1,2,'operator',1,1,1,33.25,35.5,1,'Accident on A1',0,3),
  (21,'EV2','C',0,1,NULL,NULL,'2024-01-01 10:00:00',NULL,1,0,0,1,1,'operator',1,1,1,1,1,1,'Closed',0,NULL),
  (31,'EV3','C',1,1,NULL,NULL,'2024-01-01 10:00:00',NULL,1,0,0,1,4,'archive',1,1,1,32.5,34.75,1,'Past',0,NULL),
  (41,'EV4','A',0,1,'2024-01-01 08:00:00',NULL,'2024-01-01 10:00:00',NULL,1,0,0,1,0,'patrol',1,1,1,1,1,1,NULL,0,NULL);";
@@ -50,7 +50,7 @@ INSERT INTO D_EVT_EVENTINSTANCE (eventInstanceId,eventCode,status,archived,valid
             Assert.Equal("2024-01-02T08:00:00", record.Value("endOfPeriod"));
             Assert.Equal("2024-01-01T07:30:00", record.Value("situationRecordCreationTime"));
             Assert.Equal("Accident on A1", record.Value("description"));
-            Assert.Equal("MEDIUM", record.All("_impactExtension").Single().Value("impact"));
+            Assert.Equal("3", record.All("_impactExtension").Single().Value("impact"));
             Assert.Equal("35.5", record.Value("latitude"));
             Assert.Equal("33.25", record.Value("longitude"));
         }

@@ -752,7 +752,7 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 					situationRecord.impact._impactExtension.Any = new XmlElement[1];
 					XmlDocument doc = new XmlDocument();
 					XmlElement element = doc.CreateElement("impact");
-					element.InnerText = "MEDIUM";
+					element.InnerText = e.EventInstanceDetails.impact.Value.ToString();
 					situationRecord.impact._impactExtension.Any[0]=element;
 				}
 
