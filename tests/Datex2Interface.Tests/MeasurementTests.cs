@@ -9,6 +9,7 @@ namespace Datex2Interface.Tests
     {
         // Stations: 10 with two measures, 11 without measures, 12 deleted.
         // Detection units: 300 Bluetooth with coordinates, 301 Bluetooth without, 302 deleted, 303 of another type.
+        // Environment sensors: 400, 401 deleted.
         private const string Rows = @"
 INSERT INTO MeasurementStations VALUES (10,NULL,'MS10',NULL,'BBBBBBBB-0000-0000-0000-000000000010',NULL,1,0,'2024-01-01 00:00:00',NULL,NULL);
 INSERT INTO MeasurementStations VALUES (11,NULL,'MS11',NULL,'BBBBBBBB-0000-0000-0000-000000000011',NULL,1,0,'2024-01-01 00:00:00',NULL,NULL);
@@ -22,7 +23,9 @@ INSERT INTO DetectionUnits (DetectionUnitID,Description,DetectionUnitTypeID,GUID
  (301,'BT Two',9,'DDDDDDDD-0000-0000-0000-000000000301','BT301',1,0,'2024-01-01 00:00:00',1),
  (302,'BT Gone',9,'DDDDDDDD-0000-0000-0000-000000000302','BT302',1,1,'2024-01-01 00:00:00',1),
  (303,'Camera',5,'DDDDDDDD-0000-0000-0000-000000000303','CAM303',1,0,'2024-01-01 00:00:00',1);
-INSERT INTO UI_DetectionUnits (DetectionUnitID,WGS84Latitude,WGS84Longitude,MapLabelVisibility) VALUES (300,34.5,32.75,0);";
+INSERT INTO UI_DetectionUnits (DetectionUnitID,WGS84Latitude,WGS84Longitude,MapLabelVisibility) VALUES (300,34.5,32.75,0);
+INSERT INTO EnvironmentSensors VALUES (400,1,'ENV400','Weather North',1,1,0,'2024-01-01 00:00:00','EEEEEEEE-0000-0000-0000-000000000400',1,1,'X400',NULL,NULL),
+ (401,1,'ENV401','Weather Gone',1,1,1,'2024-01-01 00:00:00','EEEEEEEE-0000-0000-0000-000000000401',1,1,'X401',NULL,NULL);";
 
         public MeasurementService() : base(omniaRows: Rows)
         {
@@ -52,6 +55,10 @@ INSERT INTO UI_DetectionUnits (DetectionUnitID,WGS84Latitude,WGS84Longitude,MapL
             Assert.Equal(new[] { "1", "2", "3" }, payload.All("measurementSiteTable").Select(e => e.Attribute("id").Value));
             Assert.NotNull(Site(payload, "10"));
             Assert.NotNull(Site(payload, "300"));
+            XElement sensor = payload.All("measurementSiteTable").Single(e => e.Attribute("id").Value == "3").All("measurementSite").Single();
+            Assert.Equal("400", sensor.Attribute("id").Value);
+            Assert.Equal("ENV400", sensor.Value("measurementSiteIdentification"));
+            Assert.Equal("Weather North", sensor.All("measurementSiteName").Single().Value("value"));
         }
 
         [Fact]
@@ -124,7 +131,7 @@ INSERT INTO UI_DetectionUnits (DetectionUnitID,WGS84Latitude,WGS84Longitude,MapL
         {
             XElement payload = await this.service.GetAsync("MeasurementSiteTablePublication");
 
-            Assert.Equal(new[] { "10", "11", "300", "301" }, payload.All("measurementSite").Select(e => e.Attribute("id").Value));
+            Assert.Equal(new[] { "10", "11", "300", "301", "400" }, payload.All("measurementSite").Select(e => e.Attribute("id").Value));
             XElement unit = Site(payload, "301");
             Assert.Equal("BT Two", unit.All("measurementSiteName").Single().Value("value"));
             Assert.Equal("0", unit.Value("latitude"));

@@ -344,6 +344,17 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 					measurementSites.Add(measurementSite);
 				}
 
+				foreach (var environmentSensor in EnvironmentSensorTypes) {
+					MeasurementSite measurementSite = new MeasurementSite();
+					measurementSite.id = environmentSensor.EnvironmentSensorID.ToString();
+					measurementSite.version = "1.0";
+					measurementSite.measurementSiteIdentification = environmentSensor.ExternalCode;
+					measurementSite.measurementSiteName = new MultilingualString {
+						values = new[] { new MultilingualStringValue { Value = environmentSensor.Description, lang = "en-US" } }
+					};
+					measurementSites.Add(measurementSite);
+				}
+
 				table.measurementSite = measurementSites.ToArray();
 			}
 
