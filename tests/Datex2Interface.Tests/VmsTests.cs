@@ -8,7 +8,7 @@ namespace Datex2Interface.Tests
     public sealed class VmsService : ServiceProcess
     {
         // Panels: 7 working with a two-page message, 8 without a sign of its GUID, 9 disabled, 10 deleted,
-        // 11 without a diagnostic, 12 with diagnostic 20, 13 with diagnostic 5.
+        // 11 without a diagnostic or coordinates, 12 with diagnostic 20, 13 with diagnostic 5.
         private const string Omnia = @"
 INSERT INTO VariableMessageSigns (VariableMessageSignID,SubSystemID,Description,ExternalCode,ObjectPriorityID,AreaID,Visible,Deleted,LastUpdate,GUID) VALUES
  (1,1,'Sign 7','VMS-EXT-7',1,1,1,0,'2024-01-01 00:00:00','F0000000-0000-0000-0000-000000000007'),
@@ -22,7 +22,7 @@ INSERT INTO S_VMS_PANELS (panelId,name,latitude,longitude,IP,disabled,isDeleted,
  (8,'Panel eight',35,33,'10.0.0.8',0,0,0,'F0000000-0000-0000-0000-000000000008',0,0,0),
  (9,'Panel nine',35,33,'10.0.0.9',1,0,0,'F0000000-0000-0000-0000-000000000009',0,0,0),
  (10,'Panel ten',35,33,'10.0.0.10',0,1,0,'F0000000-0000-0000-0000-000000000010',0,0,0),
- (11,'Panel eleven',35,33,'10.0.0.11',0,0,0,'F0000000-0000-0000-0000-000000000011',0,0,0),
+ (11,'Panel eleven',NULL,NULL,'10.0.0.11',0,0,0,'F0000000-0000-0000-0000-000000000011',0,0,0),
  (12,'Panel twelve',35,33,'10.0.0.12',0,0,0,'F0000000-0000-0000-0000-000000000012',0,0,0),
  (13,'Panel thirteen',35,33,'10.0.0.13',0,0,0,'F0000000-0000-0000-0000-000000000013',0,0,0);
 INSERT INTO D_VMS_STATUS (statusId,panelId,statusType,priority,validFrom,lastUpdate,imageBuilt) VALUES
@@ -81,12 +81,13 @@ INSERT INTO D_VMS_STATUS_DETAILS (detailId,statusId,panelId,moduleId,fontSize,ef
         }
 
         [Fact]
-        public async Task PanelsWithoutSignDisabledOrDeletedAreLeftOut()
+        public async Task PanelsWithoutSignDisabledOrDeletedAreLeftOutAndPanelsWithoutCoordinatesStay()
         {
             XElement table = await this.service.GetAsync("VmsTablePublication");
             XElement status = await this.service.GetAsync("VmsPublication");
 
             Assert.Equal(new[] { "11", "7" }, table.All("vmsController").Select(e => e.Attribute("id").Value).OrderBy(id => id));
+            Assert.Equal("0", table.All("vmsController").Single(e => e.Attribute("id").Value == "11").Value("latitude"));
             Assert.Equal(new[] { "11", "12", "13", "7", "8" },
                 status.All("vmsControllerReference").Select(e => e.Attribute("id").Value).OrderBy(id => id));
         }

@@ -531,8 +531,8 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 
 					var vmsLocation = new PointLocation() {
 						coordinatesForDisplay = new PointCoordinates() {
-							latitude = (float)misticVariableMessageSign.latitude,
-							longitude = (float)misticVariableMessageSign.longitude
+							latitude = (float)misticVariableMessageSign.latitude.GetValueOrDefault(),
+							longitude = (float)misticVariableMessageSign.longitude.GetValueOrDefault()
 						}
 					};
 					vms.vmsLocation = vmsLocation;
