@@ -36,8 +36,7 @@ namespace Datex2Interface.Controllers
         {
             try
             {
-                PayloadPublication ret = (PayloadPublication)this.dataService.GetParkingPubblication();
-                return ret;
+                return this.dataService.GetParkingPublication();
             }
             catch (Exception e)
             {
@@ -52,8 +51,7 @@ namespace Datex2Interface.Controllers
         {
             try
             {
-                PayloadPublication ret = (PayloadPublication)this.dataService.GetMeasurementSiteTablePublication();
-                return ret;
+                return this.dataService.GetMeasurementSiteTablePublication();
             }
             catch (Exception e)
             {
@@ -69,8 +67,7 @@ namespace Datex2Interface.Controllers
         {
             try
             {
-                PayloadPublication ret = (PayloadPublication)this.dataService.SituationPublication(false);
-                return ret;
+                return this.dataService.SituationPublication(false);
             }
             catch (Exception e)
             {
@@ -86,8 +83,7 @@ namespace Datex2Interface.Controllers
         {
             try
             {
-                PayloadPublication ret = (PayloadPublication)this.dataService.GetPredefinedLocationsPublication();
-                return ret;
+                return this.dataService.GetPredefinedLocationsPublication();
             }
             catch (Exception e)
             {
@@ -103,8 +99,7 @@ namespace Datex2Interface.Controllers
         {
             try
             {
-                PayloadPublication ret = (PayloadPublication)this.dataService.EnvironmentMeasurementSiteTablePublication();
-                return ret;
+                return this.dataService.EnvironmentMeasurementSiteTablePublication();
             }
             catch (Exception e)
             {
@@ -120,9 +115,7 @@ namespace Datex2Interface.Controllers
         {
             try
             {
-                PayloadPublication ret =
-                    (PayloadPublication) this.dataService.EnvironmentMeasurementSiteTablePublication();
-                return ret;
+                return this.dataService.EnvironmentMeasurementSiteTablePublication();
             }
             catch (Exception e)
             {
@@ -138,9 +131,7 @@ namespace Datex2Interface.Controllers
         {
             try
             {
-                PayloadPublication ret =
-                    (PayloadPublication) this.dataService.EnvironmentMeasurementSiteTablePublication();
-                return ret;
+                return this.dataService.EnvironmentMeasurementSiteTablePublication();
             }
             catch (Exception e)
             {
@@ -156,8 +147,7 @@ namespace Datex2Interface.Controllers
         {
             try
             {
-                PayloadPublication ret = (PayloadPublication) this.dataService.HistoricalSituationPublication();
-                return ret;
+                return this.dataService.HistoricalSituationPublication();
             }
             catch (Exception e)
             {
@@ -173,8 +163,7 @@ namespace Datex2Interface.Controllers
         {
             try
             {
-                PayloadPublication ret = (PayloadPublication)this.dataService.PredefinedLocationDataPublication();
-                return ret;
+                return this.dataService.PredefinedLocationDataPublication();
             }
             catch (Exception e)
             {
@@ -190,8 +179,7 @@ namespace Datex2Interface.Controllers
         {
             try
             {
-                PayloadPublication ret = (PayloadPublication)this.dataService.GetVmsTablePublication();
-                return ret;
+                return this.dataService.GetVmsTablePublication();
             }
             catch (Exception e)
             {
@@ -208,8 +196,7 @@ namespace Datex2Interface.Controllers
         {
             try
             {
-                PayloadPublication ret = (PayloadPublication)this.dataService.ParkingStatusPublication();
-                return ret;
+                return this.dataService.ParkingStatusPublication();
             }
             catch (Exception e)
             {
@@ -226,8 +213,7 @@ namespace Datex2Interface.Controllers
         {
             try
             {
-                PayloadPublication ret = (PayloadPublication) this.dataService.VmsPublication();
-                return ret;
+                return this.dataService.VmsPublication();
             }
             catch (Exception e)
             {
@@ -244,9 +230,7 @@ namespace Datex2Interface.Controllers
         {
             try
             {
-                PayloadPublication ret =
-                    (PayloadPublication) this.dataService.BTMeasurementSiteTablePublication();
-                return ret;
+                return this.dataService.BTMeasurementSiteTablePublication();
             }
             catch (Exception e)
             {
@@ -263,9 +247,7 @@ namespace Datex2Interface.Controllers
         {
             try
             {
-                PayloadPublication ret =
-                    (PayloadPublication)this.dataService.TrafficMeasurementSiteTablePublication();
-                return ret;
+                return this.dataService.TrafficMeasurementSiteTablePublication();
             }
             catch (Exception e)
             {
@@ -282,9 +264,7 @@ namespace Datex2Interface.Controllers
         {
             try
             {
-                PayloadPublication ret =
-                    (PayloadPublication)this.dataService.MeasuredDataPublication();
-                return ret;
+                return this.dataService.MeasuredDataPublication();
             }
             catch (Exception e)
             {

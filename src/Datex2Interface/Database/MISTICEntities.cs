@@ -19,7 +19,7 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Database
 
         protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)
         {
-            optionsBuilder.UseSqlServer(_serviceConfig.ConnectionStringMistic, x => _ = x.UseNetTopologySuite());
+            optionsBuilder.UseSqlServer(_serviceConfig.ConnectionStringMistic, x => x.UseNetTopologySuite());
         }
 
         protected override void OnModelCreating(ModelBuilder modelBuilder)

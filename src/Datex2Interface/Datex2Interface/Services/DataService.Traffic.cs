@@ -36,15 +36,15 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 						TrafficCharacteristic(2, MeasuredOrDerivedDataTypeEnum.trafficConcentration, withValue, measure?.Occupancy?.ToString())
 					};
 
-					var callerUD = detector == null ? null : context.UI_DetectionUnits.Where(ll => ll.DetectionUnitID == detector.DetectionUnitID).FirstOrDefault();
+					var uiDetectionUnit = detector == null ? null : context.UI_DetectionUnits.Where(ll => ll.DetectionUnitID == detector.DetectionUnitID).FirstOrDefault();
 					PointLocation pointLocation = new PointLocation();
 					pointLocation.coordinatesForDisplay = new PointCoordinates();
-					if (callerUD != null) {
-						if (callerUD.WGS84Latitude.HasValue) {
-							pointLocation.coordinatesForDisplay.latitude = (float)callerUD.WGS84Latitude.Value;
+					if (uiDetectionUnit != null) {
+						if (uiDetectionUnit.WGS84Latitude.HasValue) {
+							pointLocation.coordinatesForDisplay.latitude = (float)uiDetectionUnit.WGS84Latitude.Value;
 						}
-						if (callerUD.WGS84Longitude.HasValue) {
-							pointLocation.coordinatesForDisplay.longitude = (float)callerUD.WGS84Longitude.Value;
+						if (uiDetectionUnit.WGS84Longitude.HasValue) {
+							pointLocation.coordinatesForDisplay.longitude = (float)uiDetectionUnit.WGS84Longitude.Value;
 						}
 					}
 					measurementSite.measurementSiteLocation = pointLocation;

@@ -101,7 +101,7 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 							TrafficSpeed trafficSpeed = new TrafficSpeed();
 							float? speed = float.TryParse(i.measurementSpecificCharacteristics._measurementSpecificCharacteristicsExtension.Any[0]?.InnerText, out float result) ? result : (float?)null;
 							trafficSpeed.averageVehicleSpeed = new SpeedValue {
-								speed = (float)(speed ?? -1)
+								speed = speed ?? -1
 							};
 							singlePhysicalQuantity.basicData = trafficSpeed;
 							physicalQuantity.physicalQuantity = singlePhysicalQuantity;
@@ -115,7 +115,7 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 							trafficFlow.vehicleFlow = new VehicleFlowValue();
 							float? vehicleFlow = float.TryParse(i.measurementSpecificCharacteristics._measurementSpecificCharacteristicsExtension.Any[0]?.InnerText, out float result) ? result : (float?)null;
 							if (vehicleFlow != null) {
-								trafficFlow.vehicleFlow.vehicleFlowRate = ((float?)(vehicleFlow! * 12)).ToString();
+								trafficFlow.vehicleFlow.vehicleFlowRate = (vehicleFlow * 12).ToString();
 							}
 							singlePhysicalQuantity.basicData = trafficFlow;
 							physicalQuantity.physicalQuantity = singlePhysicalQuantity;
@@ -171,7 +171,7 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 			measurementSiteTablePublication.measurementSiteTable = measurementSiteTables.ToArray();
 			return measurementSiteTablePublication;
 		}
-		public ParkingTablePublication GetParkingPubblication() {
+		public ParkingTablePublication GetParkingPublication() {
 			ParkingTablePublication parkingTablePublication = new ParkingTablePublication();
 			parkingTablePublication.headerInformation = CreateHeader(parkingTablePublication);
 
@@ -232,26 +232,26 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 			MeasurementSiteTable table = new MeasurementSiteTable();
 
 			using (OMNIAEntities context = new OMNIAEntities(optionsBuilderOmnia.Options)) {
-				List<DetectionUnits> DetectionUnitTypes = new List<DetectionUnits>();
-				List<EnvironmentSensors> EnvironmentSensorTypes = new List<EnvironmentSensors>();
+				List<DetectionUnits> detectionUnits = new List<DetectionUnits>();
+				List<EnvironmentSensors> environmentSensors = new List<EnvironmentSensors>();
 				switch (tableType) {
 					case 1:
 						return GetMeasurementSiteTableTraffic(withValue);
 					case 2:
 						table.id = "2";
 						table.measurementSiteTableIdentification = "Bluetooth Detection Measurement Sites";
-						DetectionUnitTypes = context.DetectionUnits.Where(dd => dd.Deleted == false && dd.DetectionUnitTypeID == 9).ToList();
+						detectionUnits = context.DetectionUnits.Where(dd => dd.Deleted == false && dd.DetectionUnitTypeID == 9).ToList();
 						break;
 					case 3:
 						table.id = "3";
 						table.measurementSiteTableIdentification = "Environment Detection Measurement Sites";
-						EnvironmentSensorTypes = context.EnvironmentSensors.Where(ee => ee.Deleted == false).ToList();
+						environmentSensors = context.EnvironmentSensors.Where(ee => ee.Deleted == false).ToList();
 						break;
 				}
 				table.version = "1.0";
 				var measurementSites = new List<MeasurementSite>();
 
-				foreach (var detectionUnit in DetectionUnitTypes) {
+				foreach (var detectionUnit in detectionUnits) {
 					MeasurementSite measurementSite = new MeasurementSite();
 					measurementSite.id = detectionUnit.DetectionUnitID.ToString();
 					measurementSite.version = "1.0";
@@ -328,15 +328,15 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 
 					measurementSite.measurementSpecificCharacteristics = specifichteBasis.ToArray();
 
-					var callerUD = context.UI_DetectionUnits.Where(ll => ll.DetectionUnitID == detectionUnit.DetectionUnitID).FirstOrDefault();
+					var uiDetectionUnit = context.UI_DetectionUnits.Where(ll => ll.DetectionUnitID == detectionUnit.DetectionUnitID).FirstOrDefault();
 					PointLocation pointLocation = new PointLocation();
 					pointLocation.coordinatesForDisplay = new PointCoordinates();
-					if (callerUD != null) {
-						if (callerUD.WGS84Latitude.HasValue) {
-							pointLocation.coordinatesForDisplay.latitude = (float)callerUD.WGS84Latitude.Value;
+					if (uiDetectionUnit != null) {
+						if (uiDetectionUnit.WGS84Latitude.HasValue) {
+							pointLocation.coordinatesForDisplay.latitude = (float)uiDetectionUnit.WGS84Latitude.Value;
 						}
-						if (callerUD.WGS84Longitude.HasValue) {
-							pointLocation.coordinatesForDisplay.longitude = (float)callerUD.WGS84Longitude.Value;
+						if (uiDetectionUnit.WGS84Longitude.HasValue) {
+							pointLocation.coordinatesForDisplay.longitude = (float)uiDetectionUnit.WGS84Longitude.Value;
 						}
 					}
 					measurementSite.measurementSiteLocation = pointLocation;
@@ -344,7 +344,7 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 					measurementSites.Add(measurementSite);
 				}
 
-				foreach (var environmentSensor in EnvironmentSensorTypes) {
+				foreach (var environmentSensor in environmentSensors) {
 					MeasurementSite measurementSite = new MeasurementSite();
 					measurementSite.id = environmentSensor.EnvironmentSensorID.ToString();
 					measurementSite.version = "1.0";
@@ -364,7 +364,6 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 		public PredefinedLocationsPublication PredefinedLocationDataPublication() {
 			PredefinedLocationsPublication predefinedLocationsPublication = new PredefinedLocationsPublication();
 			predefinedLocationsPublication.headerInformation = CreateHeader(predefinedLocationsPublication);
-			List<D_PATH> dPathList = new List<D_PATH>();
 			List<D_PATH_GEOM> dPathGeomList = new List<D_PATH_GEOM>();
 			List<D_OBS_PATH_5> dObsPathList = new List<D_OBS_PATH_5>();
 			using (MISTICEntities context = new MISTICEntities(optionsBuilderMistic.Options, _serviceConfig)) {
@@ -381,8 +380,6 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 
 			var predefinedLocations = new List<PredefinedLocationReference>();
 			foreach (var item in dPathGeomList) {
-				var posList = new GmlLineString();
-				posList.posList = "";
 				PredefinedLocation predefinedLocation = new PredefinedLocation();
 				predefinedLocation.id = item.ID_PATH.ToString();
 				predefinedLocation.version = "1.0";
@@ -397,8 +394,8 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 						if (obs.obs_speed.HasValue) {
 							predefinedLocation._predefinedLocationExtension = new _ExtensionType();
 							predefinedLocation._predefinedLocationExtension.Any = new XmlElement[2];
-							predefinedLocation._predefinedLocationExtension.Any[0] = CreateXmlElement("obs_t_time", obs.obs_t_time.ToString()!);
-							predefinedLocation._predefinedLocationExtension.Any[1] = CreateXmlElement("obs_speed", obs.obs_speed.ToString()!);
+							predefinedLocation._predefinedLocationExtension.Any[0] = CreateXmlElement("obs_t_time", obs.obs_t_time.ToString());
+							predefinedLocation._predefinedLocationExtension.Any[1] = CreateXmlElement("obs_speed", obs.obs_speed.ToString());
 						}
 					}
 				}
@@ -419,7 +416,6 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 		public PredefinedLocationsPublication GetPredefinedLocationsPublication() {
 			PredefinedLocationsPublication predefinedLocationsPublication = new PredefinedLocationsPublication();
 			predefinedLocationsPublication.headerInformation = CreateHeader(predefinedLocationsPublication);
-			List<D_PATH> dPathList = new List<D_PATH>();
 			List<D_PATH_GEOM> dPathGeomList = new List<D_PATH_GEOM>();
 			using (MISTICEntities context = new MISTICEntities(optionsBuilderMistic.Options, _serviceConfig)) {
 				var validIDPath = context.D_PATH
@@ -433,8 +429,6 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 
 			var predefinedLocations = new List<PredefinedLocationReference>();
 			foreach (var item in dPathGeomList) {
-				var posList = new GmlLineString();
-				posList.posList = "";
 				PredefinedLocation predefinedLocation = new PredefinedLocation();
 				predefinedLocation.id = item.ID_PATH.ToString();
 				predefinedLocation.version = "1.0";
@@ -492,7 +486,7 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 				var variableMessageSign = VariableMessageSignsList.Where(oo => oo.GUID == misticVariableMessageSign.GUID).FirstOrDefault();
 				if (variableMessageSign != null) {
 					VmsController vmsController = new VmsController();
-					vmsController.id = misticVariableMessageSign.panelId.ToString()!;
+					vmsController.id = misticVariableMessageSign.panelId.ToString();
 					vmsController.version = "1.0";
 					vmsController.numberOfVms = "1";
 					vmsController.externalIdentifier = variableMessageSign.ExternalCode;
@@ -519,7 +513,6 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 					var displayAreaTmp = new DisplayArea();
 					displayAreaTmp.sequencingCapable = true;
 					displayAreaTmp.maxNumberOfSequentialPages = "20";
-					var stile = S_VMS_STYLESList.Where(aa => aa.styleId == misticVariableMessageSign.styleId).FirstOrDefault();
 					var geometry = new DisplayGeometry();
 					geometry.pixelsAcross = "272";
 					geometry.pixelsDown = "96";
@@ -572,7 +565,7 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 				vmsRef.targetClass = "vms:VmsControllerTable";
 				vms.vmsControllerTableReference = vmsRef;
 				var vmsCont = new _VmsControllerVersionedReference1();
-				vmsCont.id = misticVariableMessageSign.panelId.ToString()!;
+				vmsCont.id = misticVariableMessageSign.panelId.ToString();
 				vmsCont.version = "1.0";
 				vmsCont.targetClass = "vms:VmsController";
 				vms.vmsControllerReference = vmsCont;
@@ -609,30 +602,30 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 								messageMulti = statusDetails.messageMulti;
 							}
 						}
-	                    List<string> pazciPages = messageMulti.Split(new[] { "[np]" }, StringSplitOptions.None).ToList();
+	                    List<string> pages = messageMulti.Split(new[] { "[np]" }, StringSplitOptions.None).ToList();
 						List<_VmsStatusMessageIndexVmsMessage> messages = new List<_VmsStatusMessageIndexVmsMessage>();
-						for (int i = 0;  i < pazciPages.Count; i++) {
+						for (int i = 0;  i < pages.Count; i++) {
 							var messageIndex = new _VmsStatusMessageIndexVmsMessage();
 							messageIndex.messageIndex = i;
 
 							var vmsMess = new VmsMessage();
 							List<_VmsMessageDisplayAreaIndexDisplayAreaSettings> displayAreaSettingsList = new List<_VmsMessageDisplayAreaIndexDisplayAreaSettings>();
-							var phase = pazciPages[i];
+							var phase = pages[i];
 							while (phase.Contains("[g#")) {
 								string tag = "";
 								GetTag("[g#", ref phase, ref tag);
-								string gogo = tag.Replace("[g#", "");
-								if (gogo.IndexOf("#,") < 0) {
-									gogo = gogo.Substring(0, gogo.Length - (gogo.Length - gogo.IndexOf("#")));
+								string pictogramCode = tag.Replace("[g#", "");
+								if (pictogramCode.IndexOf("#,") < 0) {
+									pictogramCode = pictogramCode.Substring(0, pictogramCode.Length - (pictogramCode.Length - pictogramCode.IndexOf("#")));
 								} else {
-									gogo = gogo.Substring(0, gogo.Length - (gogo.Length - gogo.IndexOf("#,")));
+									pictogramCode = pictogramCode.Substring(0, pictogramCode.Length - (pictogramCode.Length - pictogramCode.IndexOf("#,")));
 								}
 								var pictoSetting = new _VmsMessageDisplayAreaIndexDisplayAreaSettings();
 								var pic = new PictogramDisplay();
 								var regPic = new RegularPictogram();
 								var pictoName = new List<MultilingualStringValue>();
 								var link = new MultilingualStringValue();
-								link.Value = gogo;
+								link.Value = pictogramCode;
 								link.lang = "en-US";
 								pictoName.Add(link);
 								var name = new MultilingualString();
@@ -823,8 +816,8 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 						countOut = (int)parkingEntranceOut.Measure.Value;
 					}
 					var occupancy = new Occupancy {
-						numberOfVacantSpaces = ((parkingHouse.ReservedPlaces + parkingHouse.NotReservedPlaces) - ((int)countIn + (int)countOut)).ToString(),
-						numberOfOccupiedSpaces = ((int)countIn + (int)countOut).ToString()
+						numberOfVacantSpaces = ((parkingHouse.ReservedPlaces + parkingHouse.NotReservedPlaces) - (countIn + countOut)).ToString(),
+						numberOfOccupiedSpaces = (countIn + countOut).ToString()
 					};
 					parkingStatusInformation.occupancy = occupancy;
 					parkingStatusInformation.supply = new Supply {

@@ -3,7 +3,7 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
     {
         // Static and dynamic
         MeasurementSiteTablePublication GetMeasurementSiteTablePublication();
-        ParkingTablePublication GetParkingPubblication();
+        ParkingTablePublication GetParkingPublication();
         PredefinedLocationsPublication GetPredefinedLocationsPublication();
         PredefinedLocationsPublication PredefinedLocationDataPublication();
         VmsTablePublication GetVmsTablePublication();
