@@ -41,7 +41,7 @@ namespace Datex2Interface.Controllers
             catch (Exception e)
             {
                 Logger.Error(e, "ParkingTablePublication");
-                return this.StatusCode(500, e.Message);
+                return this.StatusCode(StatusCodes.Status500InternalServerError, e.Message);
             }
         }
         [HttpGet]
@@ -56,7 +56,7 @@ namespace Datex2Interface.Controllers
             catch (Exception e)
             {
                 Logger.Error(e, "MeasurementSite");
-                return this.StatusCode(500, e.Message);
+                return this.StatusCode(StatusCodes.Status500InternalServerError, e.Message);
             }
         }
 
@@ -72,7 +72,7 @@ namespace Datex2Interface.Controllers
             catch (Exception e)
             {
                 Logger.Error(e, "SituationPublication");
-                return this.StatusCode(500, e.Message);
+                return this.StatusCode(StatusCodes.Status500InternalServerError, e.Message);
             }
         }
 
@@ -88,7 +88,7 @@ namespace Datex2Interface.Controllers
             catch (Exception e)
             {
                 Logger.Error(e, "PredefinedLocations");
-                return this.StatusCode(500, e.Message);
+                return this.StatusCode(StatusCodes.Status500InternalServerError, e.Message);
             }
         }
 
@@ -105,7 +105,7 @@ namespace Datex2Interface.Controllers
             {
                 Logger.Error(e, "EnvironmentMeasurementSiteTablePublication");
 
-                return this.StatusCode(500, e.Message);
+                return this.StatusCode(StatusCodes.Status500InternalServerError, e.Message);
             }
         }
         [HttpGet]
@@ -121,7 +121,7 @@ namespace Datex2Interface.Controllers
             {
                 Logger.Error(e, "EnvironmentalMeasuredDataPublication");
 
-                return this.StatusCode(500, e.Message);
+                return this.StatusCode(StatusCodes.Status500InternalServerError, e.Message);
             }
         }
         [HttpGet]
@@ -137,7 +137,7 @@ namespace Datex2Interface.Controllers
             {
                 Logger.Error(e, "FCDPublication");
 
-                return this.StatusCode(500, e.Message);
+                return this.StatusCode(StatusCodes.Status500InternalServerError, e.Message);
             }
         }
         [HttpGet]
@@ -152,7 +152,7 @@ namespace Datex2Interface.Controllers
             catch (Exception e)
             {
                 Logger.Error(e, "HistoricalSituationPublication");
-                return this.StatusCode(500, e.Message);
+                return this.StatusCode(StatusCodes.Status500InternalServerError, e.Message);
             }
         }
 
@@ -168,7 +168,7 @@ namespace Datex2Interface.Controllers
             catch (Exception e)
             {
                 Logger.Error(e, "PredefinedLocationDataPublication");
-                return this.StatusCode(500, e.Message);
+                return this.StatusCode(StatusCodes.Status500InternalServerError, e.Message);
             }
         }
 
@@ -185,7 +185,7 @@ namespace Datex2Interface.Controllers
             {
                 Logger.Error(e, "VmsTablePublication");
 
-                return this.StatusCode(500, e.Message);
+                return this.StatusCode(StatusCodes.Status500InternalServerError, e.Message);
             }
         }
 
@@ -202,7 +202,7 @@ namespace Datex2Interface.Controllers
             {
                 Logger.Error(e, "ParkingStatusPublication");
 
-                return this.StatusCode(500, e.Message);
+                return this.StatusCode(StatusCodes.Status500InternalServerError, e.Message);
             }
         }
 
@@ -219,7 +219,7 @@ namespace Datex2Interface.Controllers
             {
                 Logger.Error(e, "VmsPublication");
 
-                return this.StatusCode(500, e.Message);
+                return this.StatusCode(StatusCodes.Status500InternalServerError, e.Message);
             }
         }
 
@@ -236,7 +236,7 @@ namespace Datex2Interface.Controllers
             {
                 Logger.Error(e, "BTMeasurementSiteTablePublication");
 
-                return this.StatusCode(500, e.Message);
+                return this.StatusCode(StatusCodes.Status500InternalServerError, e.Message);
             }
         }
 
@@ -253,7 +253,7 @@ namespace Datex2Interface.Controllers
             {
                 Logger.Error(e, "TrafficMeasurementSiteTablePublication");
 
-                return this.StatusCode(500, e.Message);
+                return this.StatusCode(StatusCodes.Status500InternalServerError, e.Message);
             }
         }
 
@@ -270,7 +270,7 @@ namespace Datex2Interface.Controllers
             {
                 Logger.Error(e, "MeasuredDataPublication");
 
-                return this.StatusCode(500, e.Message);
+                return this.StatusCode(StatusCodes.Status500InternalServerError, e.Message);
             }
         }
     }

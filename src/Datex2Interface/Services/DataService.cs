@@ -281,52 +281,52 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 					measurementSite.measurementSiteName = measSiteName;
 
 
-					List<_MeasurementSiteIndexMeasurementSpecificCharacteristics> specifichteBasis = new List<_MeasurementSiteIndexMeasurementSpecificCharacteristics>();
+					List<_MeasurementSiteIndexMeasurementSpecificCharacteristics> specificCharacteristics = new List<_MeasurementSiteIndexMeasurementSpecificCharacteristics>();
 
 					if (tableType == 1) {
-						_MeasurementSiteIndexMeasurementSpecificCharacteristics soglia1 = new _MeasurementSiteIndexMeasurementSpecificCharacteristics();
-						soglia1.index = 0;
+						_MeasurementSiteIndexMeasurementSpecificCharacteristics characteristic1 = new _MeasurementSiteIndexMeasurementSpecificCharacteristics();
+						characteristic1.index = 0;
 						var measurementSpecificCharacteristics1 = new MeasurementSpecificCharacteristics();
 						measurementSpecificCharacteristics1.specificMeasurementValueType = new _MeasuredOrDerivedDataTypeEnum();
 						measurementSpecificCharacteristics1.specificMeasurementValueType.Value = MeasuredOrDerivedDataTypeEnum.trafficFlow;
-						soglia1.measurementSpecificCharacteristics = measurementSpecificCharacteristics1;
-						specifichteBasis.Add(soglia1);
+						characteristic1.measurementSpecificCharacteristics = measurementSpecificCharacteristics1;
+						specificCharacteristics.Add(characteristic1);
 
-						_MeasurementSiteIndexMeasurementSpecificCharacteristics soglia3 = new _MeasurementSiteIndexMeasurementSpecificCharacteristics();
-						soglia3.index = 1;
+						_MeasurementSiteIndexMeasurementSpecificCharacteristics characteristic3 = new _MeasurementSiteIndexMeasurementSpecificCharacteristics();
+						characteristic3.index = 1;
 						var measurementSpecificCharacteristics3 = new MeasurementSpecificCharacteristics();
 						measurementSpecificCharacteristics3.specificMeasurementValueType = new _MeasuredOrDerivedDataTypeEnum();
 						measurementSpecificCharacteristics3.specificMeasurementValueType.Value = MeasuredOrDerivedDataTypeEnum.trafficSpeed;
-						soglia3.measurementSpecificCharacteristics = measurementSpecificCharacteristics3;
-						specifichteBasis.Add(soglia3);
+						characteristic3.measurementSpecificCharacteristics = measurementSpecificCharacteristics3;
+						specificCharacteristics.Add(characteristic3);
 
 
-						_MeasurementSiteIndexMeasurementSpecificCharacteristics soglia2 = new _MeasurementSiteIndexMeasurementSpecificCharacteristics();
-						soglia2.index = 2;
+						_MeasurementSiteIndexMeasurementSpecificCharacteristics characteristic2 = new _MeasurementSiteIndexMeasurementSpecificCharacteristics();
+						characteristic2.index = 2;
 						var measurementSpecificCharacteristics2 = new MeasurementSpecificCharacteristics();
 						measurementSpecificCharacteristics2.specificMeasurementValueType = new _MeasuredOrDerivedDataTypeEnum();
 						measurementSpecificCharacteristics2.specificMeasurementValueType.Value = MeasuredOrDerivedDataTypeEnum.trafficConcentration;
-						soglia2.measurementSpecificCharacteristics = measurementSpecificCharacteristics2;
-						specifichteBasis.Add(soglia2);
+						characteristic2.measurementSpecificCharacteristics = measurementSpecificCharacteristics2;
+						specificCharacteristics.Add(characteristic2);
 					}else {
-						_MeasurementSiteIndexMeasurementSpecificCharacteristics soglia1 = new _MeasurementSiteIndexMeasurementSpecificCharacteristics();
-						soglia1.index = 0;
+						_MeasurementSiteIndexMeasurementSpecificCharacteristics characteristic1 = new _MeasurementSiteIndexMeasurementSpecificCharacteristics();
+						characteristic1.index = 0;
 						var measurementSpecificCharacteristics1 = new MeasurementSpecificCharacteristics();
 						measurementSpecificCharacteristics1.specificMeasurementValueType = new _MeasuredOrDerivedDataTypeEnum();
 						measurementSpecificCharacteristics1.specificMeasurementValueType.Value = MeasuredOrDerivedDataTypeEnum.trafficFlow;
-						soglia1.measurementSpecificCharacteristics = measurementSpecificCharacteristics1;
-						specifichteBasis.Add(soglia1);
+						characteristic1.measurementSpecificCharacteristics = measurementSpecificCharacteristics1;
+						specificCharacteristics.Add(characteristic1);
 
-						_MeasurementSiteIndexMeasurementSpecificCharacteristics soglia2 = new _MeasurementSiteIndexMeasurementSpecificCharacteristics();
-						soglia2.index = 1;
+						_MeasurementSiteIndexMeasurementSpecificCharacteristics characteristic2 = new _MeasurementSiteIndexMeasurementSpecificCharacteristics();
+						characteristic2.index = 1;
 						var measurementSpecificCharacteristics2 = new MeasurementSpecificCharacteristics();
 						measurementSpecificCharacteristics2.specificMeasurementValueType = new _MeasuredOrDerivedDataTypeEnum();
 						measurementSpecificCharacteristics2.specificMeasurementValueType.Value = MeasuredOrDerivedDataTypeEnum.travelTimeInformation;
-						soglia2.measurementSpecificCharacteristics = measurementSpecificCharacteristics2;
-						specifichteBasis.Add(soglia2);
+						characteristic2.measurementSpecificCharacteristics = measurementSpecificCharacteristics2;
+						specificCharacteristics.Add(characteristic2);
 					}
 
-					measurementSite.measurementSpecificCharacteristics = specifichteBasis.ToArray();
+					measurementSite.measurementSpecificCharacteristics = specificCharacteristics.ToArray();
 
 					var uiDetectionUnit = context.UI_DetectionUnits.Where(ll => ll.DetectionUnitID == detectionUnit.DetectionUnitID).FirstOrDefault();
 					PointLocation pointLocation = new PointLocation();
@@ -493,8 +493,8 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 					vmsController.ipAddress = misticVariableMessageSign.IP;
 
 					List<_VmsControllerVmsIndexVms> vmsList = new List<_VmsControllerVmsIndexVms>();
-					var vMs = new _VmsControllerVmsIndexVms();
-					vMs.vmsIndex = 1;
+					var indexedVms = new _VmsControllerVmsIndexVms();
+					indexedVms.vmsIndex = 1;
 					var vms = new Vms();
 					var descrVms = new List<MultilingualStringValue>();
 					var linkVms = new MultilingualStringValue();
@@ -529,8 +529,8 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 						}
 					};
 					vms.vmsLocation = vmsLocation;
-					vMs.vms = vms;
-					vmsList.Add(vMs);
+					indexedVms.vms = vms;
+					vmsList.Add(indexedVms);
 					vmsController.vms = vmsList.ToArray();
 					VmsControllers.Add(vmsController);
 				}
@@ -558,36 +558,36 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 			List<VmsControllerStatus> vmsControllerStatus = new List<VmsControllerStatus>();
 
 			foreach (var misticVariableMessageSign in S_VMS_PANELSList) {
-				VmsControllerStatus vms = new VmsControllerStatus();
+				VmsControllerStatus controllerStatus = new VmsControllerStatus();
 				var vmsRef = new _VmsControllerTableVersionedReference();
 				vmsRef.id = "1.0";
 				vmsRef.version = "1.0";
 				vmsRef.targetClass = "vms:VmsControllerTable";
-				vms.vmsControllerTableReference = vmsRef;
+				controllerStatus.vmsControllerTableReference = vmsRef;
 				var vmsCont = new _VmsControllerVersionedReference1();
 				vmsCont.id = misticVariableMessageSign.panelId.ToString();
 				vmsCont.version = "1.0";
 				vmsCont.targetClass = "vms:VmsController";
-				vms.vmsControllerReference = vmsCont;
+				controllerStatus.vmsControllerReference = vmsCont;
 				using (MISTICEntities context = new MISTICEntities(optionsBuilderMistic.Options, _serviceConfig)) {
 					var D_VMS_STATUS_TYPE2 = context.D_VMS_STATUS.Where(ss => ss.panelId == misticVariableMessageSign.panelId && ss.statusType == 2).FirstOrDefault();
 					if (D_VMS_STATUS_TYPE2 != null) {
-						vms.statusUpdateTime = D_VMS_STATUS_TYPE2.lastUpdate;
-						vms.statusUpdateTimeSpecified = true;
+						controllerStatus.statusUpdateTime = D_VMS_STATUS_TYPE2.lastUpdate;
+						controllerStatus.statusUpdateTimeSpecified = true;
 					}
-					var D_VMS_DIAGNOSTIC = context.D_VMS_DIAGNOSTIC.Where(dd => dd.panelId == misticVariableMessageSign.panelId).FirstOrDefault();
-					var vMs = new _VmsControllerStatusVmsIndexVmsStatus();
+					var diagnostic = context.D_VMS_DIAGNOSTIC.Where(dd => dd.panelId == misticVariableMessageSign.panelId).FirstOrDefault();
+					var indexedVmsStatus = new _VmsControllerStatusVmsIndexVmsStatus();
 					var statusDes = context.D_VMS_STATUS.Where(ss => ss.panelId == misticVariableMessageSign.panelId && ss.statusType == 1).FirstOrDefault();
 					if (statusDes != null) {
-						vMs.vmsIndex = 1;
+						indexedVmsStatus.vmsIndex = 1;
 						var vmsStatus = new VmsStatus();
 						if (D_VMS_STATUS_TYPE2 != null) {
 							vmsStatus.statusUpdateTime = D_VMS_STATUS_TYPE2.lastUpdate;
 							vmsStatus.statusUpdateTimeSpecified = true;
 						}
 						vmsStatus.workingStatus = new _WorkingStatusEnum();
-						if (D_VMS_DIAGNOSTIC != null) {
-							if (D_VMS_DIAGNOSTIC.status== 0|| D_VMS_DIAGNOSTIC.status== 20) {
+						if (diagnostic != null) {
+							if (diagnostic.status== 0|| diagnostic.status== 20) {
 								vmsStatus.workingStatus.Value = WorkingStatusEnum.working;
 							} else {
 								vmsStatus.workingStatus.Value = WorkingStatusEnum.notWorking;
@@ -597,8 +597,8 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 						}
 						string messageMulti = "";
 					var statusDetails = context.D_VMS_STATUS_DETAILS.Where(sd => sd.statusId == statusDes.statusId).FirstOrDefault();
-						if (statusDetails != null && D_VMS_DIAGNOSTIC != null) {
-							if (D_VMS_DIAGNOSTIC.status == 0 || D_VMS_DIAGNOSTIC.status == 20) {
+						if (statusDetails != null && diagnostic != null) {
+							if (diagnostic.status == 0 || diagnostic.status == 20) {
 								messageMulti = statusDetails.messageMulti;
 							}
 						}
@@ -657,12 +657,12 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 							messages.Add(messageIndex);
 						}
 						vmsStatus.vmsMessage = messages.ToArray();
-						vMs.vmsStatus = vmsStatus;
+						indexedVmsStatus.vmsStatus = vmsStatus;
 
 					}
-					vms.vmsStatus = new _VmsControllerStatusVmsIndexVmsStatus[] { vMs };
+					controllerStatus.vmsStatus = new _VmsControllerStatusVmsIndexVmsStatus[] { indexedVmsStatus };
 				}
-				vmsControllerStatus.Add(vms);
+				vmsControllerStatus.Add(controllerStatus);
 			}
 			vmsPublication.vmsControllerStatus = vmsControllerStatus.ToArray();
 			return vmsPublication;
