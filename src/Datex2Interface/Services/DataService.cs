@@ -99,7 +99,7 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 
 							SinglePhysicalQuantity singlePhysicalQuantity = new SinglePhysicalQuantity();
 							TrafficSpeed trafficSpeed = new TrafficSpeed();
-							float? speed = float.TryParse(i.measurementSpecificCharacteristics._measurementSpecificCharacteristicsExtension.Any[0]?.InnerText, out float result) ? result : (float?)null;
+							float? speed = float.TryParse(i.measurementSpecificCharacteristics._measurementSpecificCharacteristicsExtension.Any[0]?.InnerText, out float result) ? result : null;
 							trafficSpeed.averageVehicleSpeed = new SpeedValue {
 								speed = speed ?? -1
 							};
@@ -113,7 +113,7 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 							SinglePhysicalQuantity singlePhysicalQuantity = new SinglePhysicalQuantity();
 							TrafficFlow trafficFlow = new TrafficFlow();
 							trafficFlow.vehicleFlow = new VehicleFlowValue();
-							float? vehicleFlow = float.TryParse(i.measurementSpecificCharacteristics._measurementSpecificCharacteristicsExtension.Any[0]?.InnerText, out float result) ? result : (float?)null;
+							float? vehicleFlow = float.TryParse(i.measurementSpecificCharacteristics._measurementSpecificCharacteristicsExtension.Any[0]?.InnerText, out float result) ? result : null;
 							if (vehicleFlow != null) {
 								trafficFlow.vehicleFlow.vehicleFlowRate = (vehicleFlow * 12).ToString();
 							}
@@ -508,17 +508,17 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 					var vmsConfiguration = new VmsConfiguration();
 					vmsConfiguration.numberOfDisplayAreas = "1";
 					List<_VmsConfigurationDisplayAreaIndexDisplayArea> displayAreas = new List<_VmsConfigurationDisplayAreaIndexDisplayArea>();
-					var displayArea = new _VmsConfigurationDisplayAreaIndexDisplayArea();
-					displayArea.displayAreaIndex = 0;
-					var displayAreaTmp = new DisplayArea();
-					displayAreaTmp.sequencingCapable = true;
-					displayAreaTmp.maxNumberOfSequentialPages = "20";
+					var indexedDisplayArea = new _VmsConfigurationDisplayAreaIndexDisplayArea();
+					indexedDisplayArea.displayAreaIndex = 0;
+					var displayArea = new DisplayArea();
+					displayArea.sequencingCapable = true;
+					displayArea.maxNumberOfSequentialPages = "20";
 					var geometry = new DisplayGeometry();
 					geometry.pixelsAcross = "272";
 					geometry.pixelsDown = "96";
-					displayAreaTmp.displayGeometry = geometry;
-					displayArea.displayArea = displayAreaTmp;
-					displayAreas.Add(displayArea);
+					displayArea.displayGeometry = geometry;
+					indexedDisplayArea.displayArea = displayArea;
+					displayAreas.Add(indexedDisplayArea);
 					vmsConfiguration.displayArea = displayAreas.ToArray();
 					vms.vmsConfiguration = vmsConfiguration;
 
@@ -610,10 +610,10 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 
 							var vmsMess = new VmsMessage();
 							List<_VmsMessageDisplayAreaIndexDisplayAreaSettings> displayAreaSettingsList = new List<_VmsMessageDisplayAreaIndexDisplayAreaSettings>();
-							var phase = pages[i];
-							while (phase.Contains("[g#")) {
+							var page = pages[i];
+							while (page.Contains("[g#")) {
 								string tag = "";
-								GetTag("[g#", ref phase, ref tag);
+								GetTag("[g#", ref page, ref tag);
 								string pictogramCode = tag.Replace("[g#", "");
 								if (pictogramCode.IndexOf("#,") < 0) {
 									pictogramCode = pictogramCode.Substring(0, pictogramCode.Length - (pictogramCode.Length - pictogramCode.IndexOf("#")));
@@ -635,7 +635,7 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 								pictoSetting.displayAreaSettings = pic;
 								displayAreaSettingsList.Add(pictoSetting);
 							}
-							List<string> rowsMess = phase.Split(new[] { "[tr" }, StringSplitOptions.RemoveEmptyEntries).ToList();
+							List<string> rowsMess = page.Split(new[] { "[tr" }, StringSplitOptions.RemoveEmptyEntries).ToList();
 							var textMessageSetting = new _VmsMessageDisplayAreaIndexDisplayAreaSettings();
 							var text = new TextDisplay();
 							List<_TextDisplayLineIndexTextLine> textLineIndex = new List<_TextDisplayLineIndexTextLine>();
@@ -708,10 +708,10 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 			};
 
 			var activeEvents = GetActiveEvents(archived);
-			var situation = new List<Situation>();
+			var situations = new List<Situation>();
 
-			Situation situation1 = new Situation();
-			situation1.headerInformation = CreateHeader(situationPublication);
+			Situation situation = new Situation();
+			situation.headerInformation = CreateHeader(situationPublication);
 			var situationRecords = new List<SituationRecord>();
 
 			foreach (var e in activeEvents) {
@@ -772,9 +772,9 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 				situationRecord.locationReference = pointLocation;
 				situationRecords.Add(situationRecord);
 			}
-			situation1.situationRecord = situationRecords.ToArray();
-			situation.Add(situation1);
-			situationPublication.situation = situation.ToArray();
+			situation.situationRecord = situationRecords.ToArray();
+			situations.Add(situation);
+			situationPublication.situation = situations.ToArray();
 			return situationPublication;
 		}
 
