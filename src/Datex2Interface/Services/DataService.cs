@@ -754,10 +754,7 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 					situationRecord.impact = new Impact();
 					situationRecord.impact._impactExtension = new _ExtensionType();
 					situationRecord.impact._impactExtension.Any = new XmlElement[1];
-					XmlDocument doc = new XmlDocument();
-					XmlElement element = doc.CreateElement("impact");
-					element.InnerText = e.EventInstanceDetails.impact.Value.ToString();
-					situationRecord.impact._impactExtension.Any[0]=element;
+					situationRecord.impact._impactExtension.Any[0] = CreateXmlElement("impact", e.EventInstanceDetails.impact.Value.ToString());
 				}
 
 
