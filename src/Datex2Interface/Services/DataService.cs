@@ -92,28 +92,28 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 
 					List<_SiteMeasurementsIndexPhysicalQuantity> physicalQuantities = new List<_SiteMeasurementsIndexPhysicalQuantity>();
 
-					foreach (var i in measurementSite.measurementSpecificCharacteristics) {
-						if (i.measurementSpecificCharacteristics.specificMeasurementValueType.Value == MeasuredOrDerivedDataTypeEnum.trafficSpeed) {
+					foreach (var indexedCharacteristic in measurementSite.measurementSpecificCharacteristics) {
+						if (indexedCharacteristic.measurementSpecificCharacteristics.specificMeasurementValueType.Value == MeasuredOrDerivedDataTypeEnum.trafficSpeed) {
 							_SiteMeasurementsIndexPhysicalQuantity physicalQuantity = new _SiteMeasurementsIndexPhysicalQuantity();
-							physicalQuantity.index = i.index;
+							physicalQuantity.index = indexedCharacteristic.index;
 
 							SinglePhysicalQuantity singlePhysicalQuantity = new SinglePhysicalQuantity();
 							TrafficSpeed trafficSpeed = new TrafficSpeed();
-							float? speed = float.TryParse(i.measurementSpecificCharacteristics._measurementSpecificCharacteristicsExtension.Any[0]?.InnerText, out float result) ? result : null;
+							float? speed = float.TryParse(indexedCharacteristic.measurementSpecificCharacteristics._measurementSpecificCharacteristicsExtension.Any[0]?.InnerText, out float result) ? result : null;
 							trafficSpeed.averageVehicleSpeed = new SpeedValue {
 								speed = speed ?? -1
 							};
 							singlePhysicalQuantity.basicData = trafficSpeed;
 							physicalQuantity.physicalQuantity = singlePhysicalQuantity;
 							physicalQuantities.Add(physicalQuantity);
-						} else if (i.measurementSpecificCharacteristics.specificMeasurementValueType.Value == MeasuredOrDerivedDataTypeEnum.trafficFlow) {
+						} else if (indexedCharacteristic.measurementSpecificCharacteristics.specificMeasurementValueType.Value == MeasuredOrDerivedDataTypeEnum.trafficFlow) {
 							_SiteMeasurementsIndexPhysicalQuantity physicalQuantity = new _SiteMeasurementsIndexPhysicalQuantity();
-							physicalQuantity.index = i.index;
+							physicalQuantity.index = indexedCharacteristic.index;
 
 							SinglePhysicalQuantity singlePhysicalQuantity = new SinglePhysicalQuantity();
 							TrafficFlow trafficFlow = new TrafficFlow();
 							trafficFlow.vehicleFlow = new VehicleFlowValue();
-							float? vehicleFlow = float.TryParse(i.measurementSpecificCharacteristics._measurementSpecificCharacteristicsExtension.Any[0]?.InnerText, out float result) ? result : null;
+							float? vehicleFlow = float.TryParse(indexedCharacteristic.measurementSpecificCharacteristics._measurementSpecificCharacteristicsExtension.Any[0]?.InnerText, out float result) ? result : null;
 							if (vehicleFlow != null) {
 								trafficFlow.vehicleFlow.vehicleFlowRate = (vehicleFlow * 12).ToString();
 							}
@@ -481,7 +481,7 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 				VariableMessageSignsList = context.VariableMessageSigns.Where(oo => !oo.Deleted).ToList();
 			}
 
-			var VmsControllers = new List<VmsController>();
+			var vmsControllers = new List<VmsController>();
 			foreach (var misticVariableMessageSign in S_VMS_PANELSList) {
 				var variableMessageSign = VariableMessageSignsList.Where(oo => oo.GUID == misticVariableMessageSign.GUID).FirstOrDefault();
 				if (variableMessageSign != null) {
@@ -532,10 +532,10 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 					indexedVms.vms = vms;
 					vmsList.Add(indexedVms);
 					vmsController.vms = vmsList.ToArray();
-					VmsControllers.Add(vmsController);
+					vmsControllers.Add(vmsController);
 				}
 			}
-			vmsControllerTable.vmsController = VmsControllers.ToArray();
+			vmsControllerTable.vmsController = vmsControllers.ToArray();
 
 			vmsControllerTables.Add(vmsControllerTable);
 			vmsTablePublication.vmsControllerTable = vmsControllerTables.ToArray();
@@ -559,16 +559,16 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 
 			foreach (var misticVariableMessageSign in S_VMS_PANELSList) {
 				VmsControllerStatus controllerStatus = new VmsControllerStatus();
-				var vmsRef = new _VmsControllerTableVersionedReference();
-				vmsRef.id = "1.0";
-				vmsRef.version = "1.0";
-				vmsRef.targetClass = "vms:VmsControllerTable";
-				controllerStatus.vmsControllerTableReference = vmsRef;
-				var vmsCont = new _VmsControllerVersionedReference1();
-				vmsCont.id = misticVariableMessageSign.panelId.ToString();
-				vmsCont.version = "1.0";
-				vmsCont.targetClass = "vms:VmsController";
-				controllerStatus.vmsControllerReference = vmsCont;
+				var vmsControllerTableReference = new _VmsControllerTableVersionedReference();
+				vmsControllerTableReference.id = "1.0";
+				vmsControllerTableReference.version = "1.0";
+				vmsControllerTableReference.targetClass = "vms:VmsControllerTable";
+				controllerStatus.vmsControllerTableReference = vmsControllerTableReference;
+				var vmsControllerReference = new _VmsControllerVersionedReference1();
+				vmsControllerReference.id = misticVariableMessageSign.panelId.ToString();
+				vmsControllerReference.version = "1.0";
+				vmsControllerReference.targetClass = "vms:VmsController";
+				controllerStatus.vmsControllerReference = vmsControllerReference;
 				using (MISTICEntities context = new MISTICEntities(optionsBuilderMistic.Options, _serviceConfig)) {
 					var D_VMS_STATUS_TYPE2 = context.D_VMS_STATUS.Where(ss => ss.panelId == misticVariableMessageSign.panelId && ss.statusType == 2).FirstOrDefault();
 					if (D_VMS_STATUS_TYPE2 != null) {
@@ -605,10 +605,10 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 	                    List<string> pages = messageMulti.Split(new[] { "[np]" }, StringSplitOptions.None).ToList();
 						List<_VmsStatusMessageIndexVmsMessage> messages = new List<_VmsStatusMessageIndexVmsMessage>();
 						for (int i = 0;  i < pages.Count; i++) {
-							var messageIndex = new _VmsStatusMessageIndexVmsMessage();
-							messageIndex.messageIndex = i;
+							var indexedMessage = new _VmsStatusMessageIndexVmsMessage();
+							indexedMessage.messageIndex = i;
 
-							var vmsMess = new VmsMessage();
+							var vmsMessage = new VmsMessage();
 							List<_VmsMessageDisplayAreaIndexDisplayAreaSettings> displayAreaSettingsList = new List<_VmsMessageDisplayAreaIndexDisplayAreaSettings>();
 							var page = pages[i];
 							while (page.Contains("[g#")) {
@@ -621,8 +621,8 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 									pictogramCode = pictogramCode.Substring(0, pictogramCode.Length - (pictogramCode.Length - pictogramCode.IndexOf("#,")));
 								}
 								var pictoSetting = new _VmsMessageDisplayAreaIndexDisplayAreaSettings();
-								var pic = new PictogramDisplay();
-								var regPic = new RegularPictogram();
+								var pictogramDisplay = new PictogramDisplay();
+								var regularPictogram = new RegularPictogram();
 								var pictoName = new List<MultilingualStringValue>();
 								var link = new MultilingualStringValue();
 								link.Value = pictogramCode;
@@ -630,31 +630,31 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 								pictoName.Add(link);
 								var name = new MultilingualString();
 								name.values = pictoName.ToArray();
-								regPic.additionalDescription = name;
-								pic.pictogram = regPic;
-								pictoSetting.displayAreaSettings = pic;
+								regularPictogram.additionalDescription = name;
+								pictogramDisplay.pictogram = regularPictogram;
+								pictoSetting.displayAreaSettings = pictogramDisplay;
 								displayAreaSettingsList.Add(pictoSetting);
 							}
-							List<string> rowsMess = page.Split(new[] { "[tr" }, StringSplitOptions.RemoveEmptyEntries).ToList();
+							List<string> rows = page.Split(new[] { "[tr" }, StringSplitOptions.RemoveEmptyEntries).ToList();
 							var textMessageSetting = new _VmsMessageDisplayAreaIndexDisplayAreaSettings();
 							var text = new TextDisplay();
-							List<_TextDisplayLineIndexTextLine> textLineIndex = new List<_TextDisplayLineIndexTextLine>();
-							for (int j = 0; j < rowsMess.Count; j++) {
-								var content = rowsMess[j].Substring(rowsMess[j].LastIndexOf(']') + 1);
-								var textLine = new _TextDisplayLineIndexTextLine() {
+							List<_TextDisplayLineIndexTextLine> textLines = new List<_TextDisplayLineIndexTextLine>();
+							for (int j = 0; j < rows.Count; j++) {
+								var content = rows[j].Substring(rows[j].LastIndexOf(']') + 1);
+								var indexedTextLine = new _TextDisplayLineIndexTextLine() {
 									lineIndex = j
 								};
-								textLine.textLine = new TextLine {
+								indexedTextLine.textLine = new TextLine {
 									textLine = content
 								};
-								textLineIndex.Add(textLine);
+								textLines.Add(indexedTextLine);
 							}
-							text.textLine = textLineIndex.ToArray();
+							text.textLine = textLines.ToArray();
 							textMessageSetting.displayAreaSettings = text;
 							displayAreaSettingsList.Add(textMessageSetting);
-							vmsMess.displayAreaSettings = displayAreaSettingsList.ToArray();
-							messageIndex.vmsMessage = vmsMess;
-							messages.Add(messageIndex);
+							vmsMessage.displayAreaSettings = displayAreaSettingsList.ToArray();
+							indexedMessage.vmsMessage = vmsMessage;
+							messages.Add(indexedMessage);
 						}
 						vmsStatus.vmsMessage = messages.ToArray();
 						indexedVmsStatus.vmsStatus = vmsStatus;
@@ -780,12 +780,12 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 			parkingStatusPublication.headerInformation = CreateHeader(parkingStatusPublication);
 
 			var references = new List<_ParkingTableVersionedReference>();
-			var parkingTable = new _ParkingTableVersionedReference {
+			var parkingTableReference = new _ParkingTableVersionedReference {
 				id = "1",
 				version = "1.0",
 				targetClass = "prk:ParkingTable"
 			};
-			references.Add(parkingTable);
+			references.Add(parkingTableReference);
 			parkingStatusPublication.parkingTableReference = references.ToArray();
 			var parkingStatusInformations = new List<ParkingStatusInformation>();
 			List<Models.ParkingHouses> ParkingHousesList = new List<Models.ParkingHouses>();
