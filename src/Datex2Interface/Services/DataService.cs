@@ -199,26 +199,26 @@ namespace Braroro.Elvovia.TC.Omnia.Datex2Interface.Services {
 
 				var hierarchyElements = new List<HierarchyElementGeneral>();
 
-				HierarchyElementGeneral placesElement1 = new Place() {
+				HierarchyElementGeneral totalPlaces = new Place() {
 					id = item.ExternalId + "_TotalPlaces"
 				};
-				placesElement1.supply = new Supply();
-				placesElement1.supply.quantity = item.TotalPlaces.ToString();
-				hierarchyElements.Add(placesElement1);
+				totalPlaces.supply = new Supply();
+				totalPlaces.supply.quantity = item.TotalPlaces.ToString();
+				hierarchyElements.Add(totalPlaces);
 
-				HierarchyElementGeneral placesElement2 = new Place() {
+				HierarchyElementGeneral reservedPlaces = new Place() {
 					id = item.ExternalId + "_ReservedPlaces"
 				};
-				placesElement2.supply = new Supply();
-				placesElement2.supply.quantity = item.ReservedPlaces.ToString();
-				hierarchyElements.Add(placesElement2);
+				reservedPlaces.supply = new Supply();
+				reservedPlaces.supply.quantity = item.ReservedPlaces.ToString();
+				hierarchyElements.Add(reservedPlaces);
 
-				HierarchyElementGeneral placesElement3 = new Place() {
+				HierarchyElementGeneral notReservedPlaces = new Place() {
 					id = item.ExternalId + "_NotReservedPlaces"
 				};
-				placesElement3.supply = new Supply();
-				placesElement3.supply.quantity = item.NotReservedPlaces.ToString();
-				hierarchyElements.Add(placesElement3);
+				notReservedPlaces.supply = new Supply();
+				notReservedPlaces.supply.quantity = item.NotReservedPlaces.ToString();
+				hierarchyElements.Add(notReservedPlaces);
 
 				table.hierarchyElementGeneral = hierarchyElements.ToArray();
 				parkingTables.Add(table);
